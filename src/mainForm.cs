@@ -331,6 +331,7 @@ namespace 日记本
                    emotionImg.BorderStyle = BorderStyle.FixedSingle;
                    emotionImg.Click += new EventHandler(insertEmotionToArticle);
                    emotionImg.MouseEnter += new EventHandler(onMouseEnterImage);
+                   emotionImg.MouseLeave += new EventHandler(onMouseLeaveImage);
                    panel1.Controls.Add(emotionImg);
                }
                // Same zero-width focus trick as the colour panel: losing focus closes the emoticon
@@ -387,11 +388,11 @@ namespace 日记本
             for(int i=0;i<this.dailyDataSet.content.Rows.Count;i++){
                 dailyDataSet.contentRow contentRow = (dailyDataSet.contentRow)this.dailyDataSet.content.Rows[i];
                 // 目录 is a slash path whose segment count equals the level of the last folder.
-                // "日记/202406/18" gives the key "3,1,18", so an entry attaches to the level-3
-                // folder named "18" of its type.
+                // "日记/202406/18" gives the key "3,1,18"; of the level-3 folders named "18" of its
+                // type, the entry attaches to the one whose path is its 目录.
                 string[] indexs=contentRow.目录.Split('/');
                 string indexpath=indexs.Length + "," + contentRow.类型 + "," + indexs[indexs.Length - 1];
-                TreeNode[] node = indexTree.Nodes.Find(indexpath, true);
+                TreeNode[] node = Array.FindAll(indexTree.Nodes.Find(indexpath, true), n => n.FullPath == contentRow.目录.Replace("/", indexTree.PathSeparator));
                 if (node.Length > 0) {
                     // Entry nodes are keyed "_leaf_,类型,编号". Other code splits this key on commas
                     // and reads 编号 from index 2. Image 1 is a diary entry and image 3 an essay.
@@ -988,9 +989,10 @@ namespace 日记本
                 arrNameIndex[2] = dt.Day.ToString("00");
 
                 // Missing month (level 2) and day (level 3) folders are created under "日记" before
-                // the entry is added, so loadIndexTree can attach it.
+                // the entry is added, so loadIndexTree can attach it. The day folder is looked up
+                // inside its month, since every month has its own "18".
                 TreeNode[] monthNode = indexTree.Nodes.Find("2,1," + arrNameIndex[1], true);
-                TreeNode[] dayNode = indexTree.Nodes.Find("3,1," + arrNameIndex[2], true);
+                TreeNode[] dayNode = (monthNode.Length == 0) ? monthNode : monthNode[0].Nodes.Find("3,1," + arrNameIndex[2], false);
                 if (monthNode == null || monthNode.Length == 0)
                 {
                     //年月目录
@@ -1138,9 +1140,8 @@ namespace 日记本
 
                         string readAll = "";
                         string allString = "";
-                        while (readAll != null)
+                        while ((readAll = sr.ReadLine()) != null)
                         {
-                            readAll = sr.ReadLine();
                             allString = allString + readAll + "<br>";
                         }
                         webBrowser1.DocumentText = allString;
@@ -1820,7 +1821,7 @@ namespace 日记本
                         dailyDataSet.indexRow[] curIndex = (dailyDataSet.indexRow[])this.dailyDataSet.index.Select("名称='" + escapeFilterValue(e.Node.Text) + "' AND 上级='" + escapeFilterValue(parentLabel) + "' AND 层级=" + nameIndex[0] + " AND 类型=" + nameIndex[1]);
                         if (curIndex.Length > 0) { curIndex[0].名称 = label; this.indexTableAdapter.Update(curIndex[0]); }
         			}
-        			loadIndexTree();
+        			loadIndexTree(e.Node.Name == "newIndexNode");
         		}
             }else{
             	//重命名文章
