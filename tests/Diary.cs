@@ -23,6 +23,8 @@ namespace 日记本.Tests
         public readonly List<string> Unexpected = new List<string>();
         public readonly List<Exception> Errors = new List<Exception>();
         private readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> answers = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+        private readonly Dictionary<Form, int> waiting = new Dictionary<Form, int>();
+        private bool pending;
         private readonly Timer timer = new Timer();
 
         public Diary()
@@ -97,22 +99,29 @@ namespace 日记本.Tests
             });
         }
 
+        /// <summary>
+        /// Each answer runs from the message loop, not inside the tick, so that a dialog it opens
+        /// in turn (a message box behind 确定) is answered by a later tick. A dialog that stays
+        /// open for two seconds with no answer for it is cancelled and reported.
+        /// </summary>
         private void Answer(object sender, EventArgs e)
         {
+            if (pending) return;
             List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
-            if (answers.Count > 0)
+            Form form = answers.Count > 0 ? open.FirstOrDefault(answers.Peek().Key) : null;
+            if (form != null)
             {
-                Form form = open.FirstOrDefault(answers.Peek().Key);
-                if (form != null)
-                {
-                    answers.Dequeue().Value(form);
-                    return;
-                }
+                Action<Form> answer = answers.Dequeue().Value;
+                pending = true;
+                form.BeginInvoke((MethodInvoker)delegate { pending = false; answer(form); });
+                return;
             }
-            foreach (Form form in open.Where(f => f.Modal))
+            foreach (Form dialog in open.Where(f => f.Modal))
             {
-                Unexpected.Add(form.GetType().Name + " " + form.Text + " " + (form.GetType().Name == "MessageBoxForm" ? Get(form, "msgbox_text") : ""));
-                form.DialogResult = DialogResult.Cancel;
+                waiting[dialog] = waiting.TryGetValue(dialog, out int ticks) ? ticks + 1 : 1;
+                if (waiting[dialog] < 40) continue;
+                Unexpected.Add(dialog.GetType().Name + " " + dialog.Text + " " + (dialog.GetType().Name == "MessageBoxForm" ? Get(dialog, "msgbox_text") : ""));
+                dialog.DialogResult = DialogResult.Cancel;
             }
         }
 
@@ -131,7 +140,7 @@ namespace 日记本.Tests
         /// <summary>Waits until every expected dialog has been answered.</summary>
         public void Answered()
         {
-            Pump(() => answers.Count == 0);
+            Pump(() => answers.Count == 0 && !pending);
             Application.DoEvents();
             Assert.Empty(Unexpected);
         }
