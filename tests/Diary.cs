@@ -44,6 +44,7 @@ namespace 日记本.Tests
             timer.Dispose();
             Application.ThreadException -= OnThreadException;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Directory.Delete(Folder, true);
         }
 
         private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) { Errors.Add(e.Exception); }
