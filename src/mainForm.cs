@@ -1968,6 +1968,7 @@ namespace 日记本
             {
                 string curIndexPath = "";
                 TreeNode curTreeNode = indexTree.SelectedNode;
+                TreeNode deletedNode = indexTree.SelectedNode; // deleteIndex rebuilds the tree and selects another node
                 string[] curNode = indexTree.SelectedNode.Name.Split(',');
                 //日记本：不能删除日记目录和顶层目录
                 if (curNode[1] == "1" || curNode[0] == "1")
@@ -1988,7 +1989,7 @@ namespace 日记本
                 dailyDataSet.indexRow[] ir = (dailyDataSet.indexRow[])this.dailyDataSet.index.Select("名称='" + escapeFilterValue(indexTree.SelectedNode.Text) + "' AND 上级='" + escapeFilterValue(curParentNode) + "' AND 类型=" + curIndexType+" AND 层级="+curNode[0]);
                 int result = -1;
                 if (ir.Length > 0) result = deleteIndex(ir[0].编号, curIndexPath.Substring(1));
-                if (result == 0) indexTree.SelectedNode.Remove();
+                if (result == 0) deletedNode.Remove();
                 
             }
         }

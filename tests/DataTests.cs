@@ -103,6 +103,7 @@ namespace 日记本.Tests
         {
             using (Diary diary = new Diary())
             {
+                diary.AddEntry("游记", "随笔", 2, "<p>游记</p>");
                 mainForm main = diary.Start();
                 TreeView tree = Diary.Get<TreeView>(main, "indexTree");
                 tree.SelectedNode = Diary.Node(main, "随笔");
@@ -113,6 +114,7 @@ namespace 日记本.Tests
                 Diary.Click(main, "deleteIndexButton");
                 Assert.Equal(0L, diary.Count("index", "名称='旅行'"));
                 Assert.DoesNotContain(Diary.All(tree.Nodes), n => n.Text == "旅行");
+                Assert.Contains(Diary.All(tree.Nodes), n => n.Text == "游记");
                 Assert.Empty(diary.Unexpected);
             }
         }
