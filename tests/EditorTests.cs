@@ -106,5 +106,20 @@ namespace 日记本.Tests
                 Assert.True(main.IsDisposed);
             }
         }
+    
+        [Fact]
+        public void EmoticonIsRaisedWhileTheMouseIsOverItOnly()
+        {
+            using (Diary diary = new Diary())
+            {
+                mainForm main = diary.Start();
+                Control emoticon = Diary.Get<Panel>(main, "panel1").Controls["emotion13"];
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                typeof(Control).GetMethod("OnMouseEnter", flags).Invoke(emoticon, new object[] { EventArgs.Empty });
+                Assert.Equal(BorderStyle.Fixed3D, ((PictureBox)emoticon).BorderStyle);
+                typeof(Control).GetMethod("OnMouseLeave", flags).Invoke(emoticon, new object[] { EventArgs.Empty });
+                Assert.Equal(BorderStyle.FixedSingle, ((PictureBox)emoticon).BorderStyle);
+            }
+        }
     }
 }
