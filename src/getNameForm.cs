@@ -17,7 +17,7 @@ namespace 日记本
         private void okButton_Click(object sender, EventArgs e)
         {
             DateTime date = datePicker.Value;
-            ((mainForm)this.Owner).newArticleName = date.ToString("yyyy-MM-dd") + " 星期" + "日一二三四五六".Substring((int)date.DayOfWeek, 1) + " " + titleBox.Text;
+            ((mainForm)this.Owner).newArticleName = date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + " 星期" + "日一二三四五六".Substring((int)date.DayOfWeek, 1) + " " + titleBox.Text;
             this.DialogResult = DialogResult.OK;
         }
     }
