@@ -24,5 +24,17 @@ namespace 日记本.Tests
                 Assert.Empty(diary.Unexpected);
             }
         }
+
+        [Fact]
+        public void SettingsToolbarSitsOnTheFirstRowInsideTheVisibleToolbarPanel()
+        {
+            using (Diary diary = new Diary())
+            {
+                mainForm main = diary.Start();
+                ToolStrip insertStrip = Diary.Get<ToolStrip>(main, "toolStrip4");
+                Assert.Equal(Diary.Get<ToolStrip>(main, "toolStrip3").Top, insertStrip.Top);
+                Assert.True(insertStrip.Parent.ClientRectangle.Contains(insertStrip.Bounds));
+            }
+        }
     }
 }
