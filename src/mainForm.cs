@@ -1820,6 +1820,14 @@ namespace 日记本
                         // previous name while AfterLabelEdit runs.
                         dailyDataSet.indexRow[] curIndex = (dailyDataSet.indexRow[])this.dailyDataSet.index.Select("名称='" + escapeFilterValue(e.Node.Text) + "' AND 上级='" + escapeFilterValue(parentLabel) + "' AND 层级=" + nameIndex[0] + " AND 类型=" + nameIndex[1]);
                         if (curIndex.Length > 0) { curIndex[0].名称 = label; this.indexTableAdapter.Update(curIndex[0]); }
+                        // Entries filed in or below the folder take the new path in 目录, and its
+                        // direct subfolders take the new name in 上级.
+                        string oldPath = e.Node.FullPath.Replace(indexTree.PathSeparator, "/");
+                        string newPath = oldPath.Substring(0, oldPath.Length - e.Node.Text.Length) + label;
+                        foreach (dailyDataSet.contentRow row in (dailyDataSet.contentRow[])this.dailyDataSet.content.Select("目录='" + escapeFilterValue(oldPath) + "' OR 目录 LIKE '" + escapeFilterValue(oldPath) + "/*'"))
+                        { row.目录 = newPath + row.目录.Substring(oldPath.Length); this.contentTableAdapter.Update(row); }
+                        foreach (dailyDataSet.indexRow row in (dailyDataSet.indexRow[])this.dailyDataSet.index.Select("上级='" + escapeFilterValue(e.Node.Text) + "' AND 层级=" + (int.Parse(nameIndex[0]) + 1) + " AND 类型=" + nameIndex[1]))
+                        { row.上级 = label; this.indexTableAdapter.Update(row); }
         			}
         			loadIndexTree(e.Node.Name == "newIndexNode");
         		}

@@ -150,17 +150,35 @@ namespace 日记本.Tests
         }
 
         [Fact]
-        public void EssayFolderIsRenamedAndDeletedWithItsEntriesAfterConfirmation()
+        public void RenamedFolderKeepsItsEntriesAndSubfoldersAndASiblingKeepsItsOwn()
         {
             using (Diary diary = new Diary())
             {
                 diary.AddFolder("旅行", "随笔", 2, 2);
-                diary.AddFolder("远足", "随笔", 2, 2);
+                diary.AddFolder("旅行记", "随笔", 2, 2);
+                diary.AddFolder("江南", "旅行", 3, 2);
+                diary.AddEntry("西湖", "随笔/旅行/江南", 2, "<p>西湖</p>");
+                diary.AddEntry("日落", "随笔/旅行记", 2, "<p>日落</p>");
+                diary.AddEntry("黄山", "随笔/旅行", 2, "<p>黄山</p>");
+                mainForm main = diary.Start();
+                Diary.Rename(Diary.Node(main, "旅行"), "游记");
+                TreeNode renamed = Diary.Node(main, "游记");
+                Assert.Equal(new[] { "江南", "西湖", "黄山" }, Diary.All(renamed.Nodes).Select(n => n.Text).ToArray());
+                Assert.Equal("日落", Diary.Node(main, "旅行记").Nodes[0].Text);
+                Assert.Equal(1L, diary.Count("index", "名称='江南' AND 上级='游记'"));
+                Assert.Equal(new[] { "随笔/旅行记", "随笔/游记", "随笔/游记/江南" }, new[] { "日落", "黄山", "西湖" }.Select(t => (string)diary.Sql("SELECT 目录 FROM content WHERE 标题=@p0", t)).ToArray());
+            }
+        }
+
+        [Fact]
+        public void EssayFolderIsDeletedWithItsEntriesAfterConfirmation()
+        {
+            using (Diary diary = new Diary())
+            {
+                diary.AddFolder("旅行", "随笔", 2, 2);
                 diary.AddEntry("西湖", "随笔/旅行", 2, "<p>西湖</p>");
                 mainForm main = diary.Start();
                 TreeView tree = Diary.Get<TreeView>(main, "indexTree");
-                Diary.Rename(Diary.Node(main, "远足"), "徒步");
-                Assert.Equal(1L, diary.Count("index", "名称='徒步' AND 上级='随笔' AND 层级=2"));
                 tree.SelectedNode = Diary.Node(main, "旅行");
                 diary.ExpectMessage(DialogResult.Cancel);
                 Diary.Click(main, "deleteIndexButton");
