@@ -1825,9 +1825,11 @@ namespace 日记本
                         string oldPath = e.Node.FullPath.Replace(indexTree.PathSeparator, "/");
                         string newPath = oldPath.Substring(0, oldPath.Length - e.Node.Text.Length) + label;
                         foreach (dailyDataSet.contentRow row in (dailyDataSet.contentRow[])this.dailyDataSet.content.Select("目录='" + escapeFilterValue(oldPath) + "' OR 目录 LIKE '" + escapeFilterValue(oldPath) + "/*'"))
-                        { row.目录 = newPath + row.目录.Substring(oldPath.Length); this.contentTableAdapter.Update(row); }
+                            row.目录 = newPath + row.目录.Substring(oldPath.Length);
+                        this.contentTableAdapter.Update(this.dailyDataSet.content);
                         foreach (dailyDataSet.indexRow row in (dailyDataSet.indexRow[])this.dailyDataSet.index.Select("上级='" + escapeFilterValue(e.Node.Text) + "' AND 层级=" + (int.Parse(nameIndex[0]) + 1) + " AND 类型=" + nameIndex[1]))
-                        { row.上级 = label; this.indexTableAdapter.Update(row); }
+                            row.上级 = label;
+                        this.indexTableAdapter.Update(this.dailyDataSet.index);
         			}
         			loadIndexTree(e.Node.Name == "newIndexNode");
         		}
