@@ -978,8 +978,8 @@ namespace 日记本
             if (dr == DialogResult.OK)
             {
                 // getNameForm sets newArticleName as space-separated parts: part 0 must parse as a
-                // date and part 2 becomes the title.
-                string[] arrNewArticleName = newArticleName.Split(' ');
+                // date and part 2, the rest of the text with its own spaces, becomes the title.
+                string[] arrNewArticleName = newArticleName.Split(new char[] { ' ' }, 3);
                 string[] arrNameIndex = { "", "", "" };
                 DateTime dt = DateTime.Parse(arrNewArticleName[0]);
                 arrNameIndex[0] = "日记";
@@ -1168,6 +1168,7 @@ namespace 日记本
                     this.dailyDataSet.content.FindBy编号(int.Parse(curNodeName[2])).Delete();
                     this.contentTableAdapter.Update(this.dailyDataSet.content);
                     this.contentTableAdapter.Fill(this.dailyDataSet.content);
+                    curSelectedArticle = null; // the deleted entry is no longer the open one
                     loadIndexTree();
                 }
             }
@@ -1200,7 +1201,7 @@ namespace 日记本
             if (webBrowser1.Document != null)
             {
                 string docText = "";
-                if (curEditMode == editMode.Edit)
+                if (curEditMode != editMode.Code)
                 {
                     docText = webBrowser1.DocumentText;
                 }
@@ -1338,7 +1339,7 @@ namespace 日记本
             }
             insertWeather.Image = this.多云见晴ToolStripMenuItem.Image;
             i1 = new insertWeatherIcon(this.多云见晴ToolStripMenuItem_Click);
-            webBrowser1.Document.Focus();
+            if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
         private void 多云ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1351,7 +1352,7 @@ namespace 日记本
             }
             insertWeather.Image = this.多云ToolStripMenuItem.Image;
             i1 = new insertWeatherIcon(this.多云ToolStripMenuItem_Click);
-            webBrowser1.Document.Focus();
+            if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
         private void 阴ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1364,7 +1365,7 @@ namespace 日记本
             }
             insertWeather.Image = this.阴ToolStripMenuItem.Image;
             i1 = new insertWeatherIcon(this.阴ToolStripMenuItem_Click);
-            webBrowser1.Document.Focus();
+            if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
         private void 雨ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1377,7 +1378,7 @@ namespace 日记本
             }
             insertWeather.Image = this.雨ToolStripMenuItem.Image;
             i1 = new insertWeatherIcon(this.雨ToolStripMenuItem_Click);
-            webBrowser1.Document.Focus();
+            if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
         private void 暴雨ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1390,7 +1391,7 @@ namespace 日记本
             }
             insertWeather.Image = this.暴雨ToolStripMenuItem.Image;
             i1 = new insertWeatherIcon(this.暴雨ToolStripMenuItem_Click);
-            webBrowser1.Document.Focus();
+            if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
         private void 雪ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1403,7 +1404,7 @@ namespace 日记本
             }
             insertWeather.Image = this.雪ToolStripMenuItem.Image;
             i1 = new insertWeatherIcon(this.雪ToolStripMenuItem_Click);
-            webBrowser1.Document.Focus();
+            if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
         private void insertLink_Click(object sender, EventArgs e)
@@ -1514,7 +1515,9 @@ namespace 日记本
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
-                webBrowser1.Document.ExecCommand("Paste", false, DateTime.Now.ToString("F"));
+                // Paste takes no value: it pastes the clipboard, so the date is put there first.
+                Clipboard.SetText(DateTime.Now.ToString("F"));
+                webBrowser1.Document.ExecCommand("Paste", false, "");
             }
         }
 
@@ -1908,9 +1911,10 @@ namespace 日记本
             if (indexNo > 0){
          if(this.dailyDataSet.index.FindBy编号(indexNo)!=null){   
         	dailyDataSet.indexRow indexRow =this.dailyDataSet.index.FindBy编号(indexNo);
-	        // The LIKE pattern matches every entry whose 目录 starts with the folder path, so
-	        // entries in nested folders are deleted too.
-	        dailyDataSet.contentRow[] contentRow = (dailyDataSet.contentRow[])this.dailyDataSet.content.Select("目录 LIKE '"+escapeFilterValue(indexPath)+"*'");
+	        // The folder's own entries and, through the LIKE pattern on the path and "/", the
+	        // entries in nested folders are deleted too; a sibling that only starts with the same
+	        // name keeps its own.
+	        dailyDataSet.contentRow[] contentRow = (dailyDataSet.contentRow[])this.dailyDataSet.content.Select("目录='"+escapeFilterValue(indexPath)+"' OR 目录 LIKE '"+escapeFilterValue(indexPath)+"/*'");
 	        if (contentRow.Length > 0) {
 	            DialogResult dr = MessageBox.Show("该目录下还有文章，是否删除？", "注意", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 	        	if(dr==DialogResult.Cancel) return -1;
@@ -1920,6 +1924,7 @@ namespace 日记本
 	            }
 	            this.contentTableAdapter.Update(this.dailyDataSet.content);
 	            this.contentTableAdapter.Fill(this.dailyDataSet.content);
+	            curSelectedArticle = null; // the open entry may be among those deleted
             }
             this.dailyDataSet.index.FindBy编号(indexNo).Delete();
             this.indexTableAdapter.Update(this.dailyDataSet.index);

@@ -23,14 +23,14 @@ namespace 日记本.Tests
             using (Diary diary = new Diary())
             {
                 mainForm main = diary.Start();
-                AnswerName(diary, new DateTime(2024, 6, 18), "端午");
+                AnswerName(diary, new DateTime(2024, 6, 18), "端午 龙舟");
                 Diary.Click(main, "newArticle");
                 diary.Answered();
                 Assert.Equal(1L, diary.Count("index", "名称='202406' AND 上级='日记' AND 层级=2 AND 类型=1"));
                 Assert.Equal(1L, diary.Count("index", "名称='18' AND 上级='202406' AND 层级=3 AND 类型=1"));
-                Assert.Equal(1L, diary.Count("content", "标题='端午' AND 目录='日记/202406/18' AND 类型=1"));
+                Assert.Equal(1L, diary.Count("content", "标题='端午 龙舟' AND 目录='日记/202406/18' AND 类型=1"));
                 TreeNode selected = Diary.Get<TreeView>(main, "indexTree").SelectedNode;
-                Assert.Equal("日记\\202406\\18\\端午", selected.FullPath);
+                Assert.Equal("日记\\202406\\18\\端午 龙舟", selected.FullPath);
             }
         }
 
@@ -79,6 +79,8 @@ namespace 日记本.Tests
                 diary.Answered();
                 Assert.Equal(0L, diary.Count("content"));
                 Assert.Empty(Diary.Node(main, "随笔").Nodes);
+                Diary.Click(main, "deleteArticle");
+                diary.Answered();
             }
         }
 
@@ -176,7 +178,9 @@ namespace 日记本.Tests
             using (Diary diary = new Diary())
             {
                 diary.AddFolder("旅行", "随笔", 2, 2);
+                diary.AddFolder("旅行记", "随笔", 2, 2);
                 diary.AddEntry("西湖", "随笔/旅行", 2, "<p>西湖</p>");
+                diary.AddEntry("日落", "随笔/旅行记", 2, "<p>日落</p>");
                 mainForm main = diary.Start();
                 TreeView tree = Diary.Get<TreeView>(main, "indexTree");
                 tree.SelectedNode = Diary.Node(main, "旅行");
@@ -187,8 +191,14 @@ namespace 日记本.Tests
                 diary.ExpectMessage(DialogResult.OK);
                 Diary.Click(main, "deleteIndexButton");
                 diary.Answered();
-                Assert.Equal(new[] { "该目录下还有文章，是否删除？", "该目录下还有文章，是否删除？" }, diary.Messages);
                 Assert.Equal(0L, diary.Count("index", "名称='旅行'"));
+                Assert.Equal(1L, diary.Count("content", "标题='日落'"));
+                tree.SelectedNode = Diary.Node(main, "旅行记");
+                diary.ExpectMessage(DialogResult.OK);
+                Diary.Click(main, "deleteIndexButton");
+                Diary.Click(main, "deleteArticle");
+                diary.Answered();
+                Assert.Equal(new[] { "该目录下还有文章，是否删除？", "该目录下还有文章，是否删除？", "该目录下还有文章，是否删除？" }, diary.Messages);
                 Assert.Equal(0L, diary.Count("content"));
             }
         }

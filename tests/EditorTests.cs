@@ -108,7 +108,7 @@ namespace 日记本.Tests
         }
     
         [Fact]
-        public void EmoticonIsRaisedWhileTheMouseIsOverItOnly()
+        public void EmoticonIsRaisedWhileTheMouseIsOverItOnlyAndAWeatherPickNeedsNoOpenEntry()
         {
             using (Diary diary = new Diary())
             {
@@ -119,6 +119,8 @@ namespace 日记本.Tests
                 Assert.Equal(BorderStyle.Fixed3D, ((PictureBox)emoticon).BorderStyle);
                 typeof(Control).GetMethod("OnMouseLeave", flags).Invoke(emoticon, new object[] { EventArgs.Empty });
                 Assert.Equal(BorderStyle.FixedSingle, ((PictureBox)emoticon).BorderStyle);
+                Diary.Click(main, "多云ToolStripMenuItem");
+                Assert.Same(Diary.Get<ToolStripItem>(main, "多云ToolStripMenuItem").Image, Diary.Get<ToolStripItem>(main, "insertWeather").Image);
             }
         }
     }
