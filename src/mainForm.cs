@@ -1279,7 +1279,7 @@ namespace 日记本
                     curEditMode = editMode.Edit; //设置为编辑状态
                 }
                 statuLabel1.Text = "当前处于" + this.getCurEditMode() + "状态";
-                webBrowser1.Document.Focus();
+                if (webBrowser1.Document != null) webBrowser1.Document.Focus();
             }
         }
 

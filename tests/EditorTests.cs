@@ -108,7 +108,7 @@ namespace 日记本.Tests
         }
     
         [Fact]
-        public void EmoticonIsRaisedWhileTheMouseIsOverItOnlyAndAWeatherPickNeedsNoOpenEntry()
+        public void EmoticonIsRaisedUnderTheMouseOnlyAndWeatherAndEditButtonsNeedNoOpenEntry()
         {
             using (Diary diary = new Diary())
             {
@@ -121,6 +121,8 @@ namespace 日记本.Tests
                 Assert.Equal(BorderStyle.FixedSingle, ((PictureBox)emoticon).BorderStyle);
                 Diary.Click(main, "多云ToolStripMenuItem");
                 Assert.Same(Diary.Get<ToolStripItem>(main, "多云ToolStripMenuItem").Image, Diary.Get<ToolStripItem>(main, "insertWeather").Image);
+                Diary.Click(main, "编辑ToolStripMenuItem");
+                Assert.Equal("当前处于浏览状态", Diary.Get<ToolStripItem>(main, "statuLabel1").Text);
             }
         }
     }
