@@ -173,7 +173,7 @@ namespace 日记本.Tests
         }
 
         [Fact]
-        public void EssayFolderIsDeletedWithItsEntriesAfterConfirmation()
+        public void EssayFolderIsDeletedWithItsEntriesAfterConfirmationAndASiblingKeepsItsOwn()
         {
             using (Diary diary = new Diary())
             {
