@@ -46,8 +46,7 @@ namespace 日记本
         /// </summary>
         public void setWindowNotTran(IntPtr hWnd,IntPtr oldExStyle)
         {
-            IntPtr oe = oldExStyle;
-            SetWindowLong(hWnd, GWL_EXSTYLE, oe);//恢复窗体状态不透明
+            SetWindowLong(hWnd, GWL_EXSTYLE, oldExStyle);//恢复窗体状态不透明
         }
     }
 }

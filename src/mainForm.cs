@@ -672,7 +672,7 @@ namespace 日记本
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
-                System.Drawing.Color curColor = new System.Drawing.Color();
+                System.Drawing.Color curColor;
                 DialogResult dr = colorDialog1.ShowDialog();
                 curColor = colorDialog1.Color;
                 if (dr == DialogResult.OK)
@@ -694,7 +694,7 @@ namespace 日记本
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
-                System.Drawing.Color curColor = new System.Drawing.Color();
+                System.Drawing.Color curColor;
                 DialogResult dr = colorDialog1.ShowDialog();
                 curColor = colorDialog1.Color;
                 if (dr == DialogResult.OK)
@@ -714,7 +714,7 @@ namespace 日记本
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
-                System.Drawing.Color curColor = new System.Drawing.Color();
+                System.Drawing.Color curColor;
                 DialogResult dr = colorDialog1.ShowDialog();
                 curColor = colorDialog1.Color;
                 if (dr == DialogResult.OK)
@@ -1600,15 +1600,14 @@ namespace 日记本
             // (66,166,66), the middle from +66 to +16 (16,116,16), and the bottom band ends at the
             // base colour.
             int adjust = 100;
-            int adjust1 = adjust;
-            int adjust2 = (int)(adjust1 / 1.5);
+            int adjust2 = (int)(adjust / 1.5);
             using (GraphicsPath path = new GraphicsPath())
             {
                 path.AddLine(mainRect.Left + radius, mainRect.Top, mainRect.Right - radius, mainRect.Top);
                 path.AddArc(mainRect.Right - (2 * radius), mainRect.Top, radius * 2, radius * 2, 270, 90);
                 path.AddLine(mainRect.Right, mainRect.Top + radius, mainRect.Left, mainRect.Top + radius);
                 path.AddArc(mainRect.Left, mainRect.Top, radius * 2, radius * 2, 180, 90);
-                Color colorBegin = Color.FromArgb(fillColor.A, (fillColor.R + adjust1>255)?255:fillColor.R + adjust1, (fillColor.G + adjust1 > 255) ? 255 : fillColor.G + adjust1, (fillColor.B + adjust1>255)?255:fillColor.B+adjust1);
+                Color colorBegin = Color.FromArgb(fillColor.A, (fillColor.R + adjust>255)?255:fillColor.R + adjust, (fillColor.G + adjust > 255) ? 255 : fillColor.G + adjust, (fillColor.B + adjust>255)?255:fillColor.B+adjust);
                 Color colorEnd = Color.FromArgb(fillColor.A, (fillColor.R + adjust2 > 255) ? 255 : fillColor.R + adjust2, (fillColor.G + adjust2 > 255) ? 255 : fillColor.G + adjust2, (fillColor.B + adjust2 > 255) ? 255 : fillColor.B + adjust2);
                 using (LinearGradientBrush gb = new LinearGradientBrush(new Rectangle(new Point(mainRect.Left, mainRect.Top), new Size(mainRect.Width, radius)), colorBegin, colorEnd, LinearGradientMode.Vertical))
                 {
@@ -1857,7 +1856,7 @@ namespace 日记本
         private void settingButton_Click(object sender, EventArgs e)
         {
             修改密码 mm = new 修改密码();
-            DialogResult dr = mm.ShowDialog();
+            mm.ShowDialog();
         }
         private void helpButton_Click(object sender, EventArgs e)
         {
@@ -1910,7 +1909,6 @@ namespace 日记本
         private int deleteIndex(int indexNo,string indexPath) {  //目录下有文章时，提示是否一并删除
             if (indexNo > 0){
          if(this.dailyDataSet.index.FindBy编号(indexNo)!=null){   
-        	dailyDataSet.indexRow indexRow =this.dailyDataSet.index.FindBy编号(indexNo);
 	        // The folder's own entries and, through the LIKE pattern on the path and "/", the
 	        // entries in nested folders are deleted too; a sibling that only starts with the same
 	        // name keeps its own.
