@@ -242,7 +242,7 @@ namespace 日记本
                //加载背景颜色列表
                KnownColor[] presetColors;
                presetColors = new KnownColor[] { KnownColor.DarkBlue, KnownColor.DarkCyan, KnownColor.DarkGoldenrod, KnownColor.DarkGray, KnownColor.DarkGreen, KnownColor.DarkKhaki, KnownColor.DarkMagenta, KnownColor.DarkOliveGreen, KnownColor.DarkOrange, KnownColor.DarkOrchid, KnownColor.DarkRed, KnownColor.DarkSalmon, KnownColor.DarkSeaGreen, KnownColor.DarkSlateBlue, KnownColor.DarkSlateGray, KnownColor.DarkTurquoise, KnownColor.DarkViolet, KnownColor.DeepPink, KnownColor.Red, KnownColor.Firebrick };
-               for (i = 0; i < 20; i++)
+               for (i = 0; i < presetColors.Length; i++)
                {
                    Label color = new Label();
                    color.Name = "color" + i.ToString().PadLeft(2, '0');
@@ -319,7 +319,7 @@ namespace 日记本
                emotions.Add(日记本.Properties.Resources.emotion48);
                emotions.Add(日记本.Properties.Resources.emotion49);
                emotions.Add(日记本.Properties.Resources.emotion50);
-               for (int emn = 1; emn <= 50; emn++)
+               for (int emn = 1; emn <= emotions.Count; emn++)
                {
                    PictureBox emotionImg = new PictureBox();
                    emotionImg.Name = "emotion" + emn.ToString().PadLeft(2, '0');
