@@ -41,7 +41,7 @@ namespace 日记本
             this.setFontBold = new System.Windows.Forms.ToolStripButton();
             this.setFontUnderline = new System.Windows.Forms.ToolStripButton();
             this.setFontItalic = new System.Windows.Forms.ToolStripButton();
-            this.setFont = new System.Windows.Forms.ToolStripButton();
+            this.setFontStrikeThrough = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton13 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton14 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -64,8 +64,8 @@ namespace 日记本
             this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.setParaBullet = new System.Windows.Forms.ToolStripButton();
-            this.setParaIndent = new System.Windows.Forms.ToolStripButton();
+            this.setParaOrderedList = new System.Windows.Forms.ToolStripButton();
+            this.setParaUnorderedList = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton8 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton9 = new System.Windows.Forms.ToolStripButton();
             this.toolStripContainer1 = new System.Windows.Forms.ToolStripContainer();
@@ -181,7 +181,7 @@ namespace 日记本
             this.setFontBold,
             this.setFontUnderline,
             this.setFontItalic,
-            this.setFont,
+            this.setFontStrikeThrough,
             this.toolStripButton13,
             this.toolStripButton14,
             this.toolStripSeparator1,
@@ -191,8 +191,8 @@ namespace 日记本
             this.toolStripButton5,
             this.toolStripButton4,
             this.toolStripSeparator4,
-            this.setParaBullet,
-            this.setParaIndent,
+            this.setParaOrderedList,
+            this.setParaUnorderedList,
             this.toolStripButton8,
             this.toolStripButton9});
             this.toolStrip1.Location = new System.Drawing.Point(3, 27);
@@ -295,15 +295,15 @@ namespace 日记本
             this.setFontItalic.Text = "I";
             this.setFontItalic.Click += new System.EventHandler(this.setFontItalic_Click);
             // 
-            // setFont
+            // setFontStrikeThrough
             // 
-            this.setFont.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.setFont.Image = global::日记本.Properties.Resources.strikethrough;
-            this.setFont.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.setFont.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.setFont.Name = "setFont";
-            this.setFont.Size = new System.Drawing.Size(24, 24);
-            this.setFont.Click += new System.EventHandler(this.setFont_Click);
+            this.setFontStrikeThrough.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.setFontStrikeThrough.Image = global::日记本.Properties.Resources.strikethrough;
+            this.setFontStrikeThrough.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.setFontStrikeThrough.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.setFontStrikeThrough.Name = "setFontStrikeThrough";
+            this.setFontStrikeThrough.Size = new System.Drawing.Size(24, 24);
+            this.setFontStrikeThrough.Click += new System.EventHandler(this.setFontStrikeThrough_Click);
             // 
             // toolStripButton13
             // 
@@ -508,27 +508,27 @@ namespace 日记本
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(6, 27);
             // 
-            // setParaBullet
+            // setParaOrderedList
             // 
-            this.setParaBullet.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.setParaBullet.Image = global::日记本.Properties.Resources.insertorderedlist;
-            this.setParaBullet.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.setParaBullet.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.setParaBullet.Name = "setParaBullet";
-            this.setParaBullet.Size = new System.Drawing.Size(24, 24);
-            this.setParaBullet.Text = "编号";
-            this.setParaBullet.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.setParaOrderedList.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.setParaOrderedList.Image = global::日记本.Properties.Resources.insertorderedlist;
+            this.setParaOrderedList.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.setParaOrderedList.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.setParaOrderedList.Name = "setParaOrderedList";
+            this.setParaOrderedList.Size = new System.Drawing.Size(24, 24);
+            this.setParaOrderedList.Text = "编号";
+            this.setParaOrderedList.Click += new System.EventHandler(this.toolStripButton1_Click_1);
             // 
-            // setParaIndent
+            // setParaUnorderedList
             // 
-            this.setParaIndent.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.setParaIndent.Image = global::日记本.Properties.Resources.insertunorderedlist;
-            this.setParaIndent.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.setParaIndent.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.setParaIndent.Name = "setParaIndent";
-            this.setParaIndent.Size = new System.Drawing.Size(24, 24);
-            this.setParaIndent.Text = "项目编号";
-            this.setParaIndent.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.setParaUnorderedList.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.setParaUnorderedList.Image = global::日记本.Properties.Resources.insertunorderedlist;
+            this.setParaUnorderedList.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.setParaUnorderedList.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.setParaUnorderedList.Name = "setParaUnorderedList";
+            this.setParaUnorderedList.Size = new System.Drawing.Size(24, 24);
+            this.setParaUnorderedList.Text = "项目编号";
+            this.setParaUnorderedList.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
             // toolStripButton8
             // 
@@ -1368,8 +1368,8 @@ namespace 日记本
         private System.Windows.Forms.ToolStripButton setFontUnderline;
         private System.Windows.Forms.ToolStripButton setFontItalic;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton setParaBullet;
-        private System.Windows.Forms.ToolStripButton setParaIndent;
+        private System.Windows.Forms.ToolStripButton setParaOrderedList;
+        private System.Windows.Forms.ToolStripButton setParaUnorderedList;
         private System.Windows.Forms.ToolStripContainer toolStripContainer1;
         private System.Windows.Forms.ToolStripStatusLabel statuLabel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
@@ -1383,7 +1383,7 @@ namespace 日记本
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.WebBrowser webBrowser1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private System.Windows.Forms.ToolStripButton setFont;
+        private System.Windows.Forms.ToolStripButton setFontStrikeThrough;
         private string oldDocumentText = "";             //处理document被修改事件时，以请空状态加载。
         private System.Windows.Forms.ToolStripComboBox fontCombo;
         private System.Windows.Forms.ToolStripComboBox fontSize;

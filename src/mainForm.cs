@@ -482,7 +482,7 @@ namespace 日记本
             getPainColorChecked = false;
         }
 
-        private void setFont_Click(object sender, EventArgs e)
+        private void setFontStrikeThrough_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
