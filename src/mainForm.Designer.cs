@@ -269,7 +269,7 @@ namespace 日记本
             this.setFontBold.Name = "setFontBold";
             this.setFontBold.Size = new System.Drawing.Size(24, 24);
             this.setFontBold.Text = "B";
-            this.setFontBold.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.setFontBold.Click += new System.EventHandler(this.setFontBold_Click);
             // 
             // setFontUnderline
             // 
@@ -468,7 +468,7 @@ namespace 日记本
             this.toolStripButton2.Size = new System.Drawing.Size(24, 24);
             this.toolStripButton2.Text = "左对齐";
             this.toolStripButton2.ToolTipText = "左对齐";
-            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click_1);
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
             // toolStripButton3
             // 
@@ -479,7 +479,7 @@ namespace 日记本
             this.toolStripButton3.Name = "toolStripButton3";
             this.toolStripButton3.Size = new System.Drawing.Size(24, 24);
             this.toolStripButton3.Text = "居中";
-            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click_1);
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
             // 
             // toolStripButton5
             // 
@@ -501,7 +501,7 @@ namespace 日记本
             this.toolStripButton4.Name = "toolStripButton4";
             this.toolStripButton4.Size = new System.Drawing.Size(24, 24);
             this.toolStripButton4.Text = "右对齐";
-            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click_1);
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
             // 
             // toolStripSeparator4
             // 
@@ -517,7 +517,7 @@ namespace 日记本
             this.setParaOrderedList.Name = "setParaOrderedList";
             this.setParaOrderedList.Size = new System.Drawing.Size(24, 24);
             this.setParaOrderedList.Text = "编号";
-            this.setParaOrderedList.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.setParaOrderedList.Click += new System.EventHandler(this.setParaOrderedList_Click);
             // 
             // setParaUnorderedList
             // 
@@ -528,7 +528,7 @@ namespace 日记本
             this.setParaUnorderedList.Name = "setParaUnorderedList";
             this.setParaUnorderedList.Size = new System.Drawing.Size(24, 24);
             this.setParaUnorderedList.Text = "项目编号";
-            this.setParaUnorderedList.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.setParaUnorderedList.Click += new System.EventHandler(this.setParaUnorderedList_Click);
             // 
             // toolStripButton8
             // 
@@ -709,7 +709,7 @@ namespace 日记本
             this.insertEmotion.Name = "insertEmotion";
             this.insertEmotion.Size = new System.Drawing.Size(23, 24);
             this.insertEmotion.Text = "插入表情";
-            this.insertEmotion.Click += new System.EventHandler(this.toolStripButton26_Click);
+            this.insertEmotion.Click += new System.EventHandler(this.insertEmotion_Click);
             // 
             // insertWeather
             // 
@@ -853,7 +853,7 @@ namespace 日记本
             this.insertBackGroundImage.Name = "insertBackGroundImage";
             this.insertBackGroundImage.Size = new System.Drawing.Size(24, 24);
             this.insertBackGroundImage.Text = "背景图片";
-            this.insertBackGroundImage.Click += new System.EventHandler(this.toolStripButton6_Click);
+            this.insertBackGroundImage.Click += new System.EventHandler(this.insertBackGroundImage_Click);
             // 
             // insertImage
             // 
@@ -908,7 +908,7 @@ namespace 日记本
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.Size = new System.Drawing.Size(23, 24);
             this.toolStripButton1.Text = "插入Flash动画";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click_2);
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 
             // toolStripSeparator9
             // 
@@ -960,7 +960,7 @@ namespace 日记本
             this.newArticle.Name = "newArticle";
             this.newArticle.Size = new System.Drawing.Size(23, 24);
             this.newArticle.Text = "新建";
-            this.newArticle.Click += new System.EventHandler(this.toolStripButton20_Click);
+            this.newArticle.Click += new System.EventHandler(this.newArticle_Click);
             // 
             // openArticle
             // 
@@ -1072,7 +1072,7 @@ namespace 日记本
             this.cutButton.Name = "cutButton";
             this.cutButton.Size = new System.Drawing.Size(24, 24);
             this.cutButton.Text = "剪切";
-            this.cutButton.Click += new System.EventHandler(this.toolStripButton16_Click);
+            this.cutButton.Click += new System.EventHandler(this.cutButton_Click);
             // 
             // copyButton
             // 
@@ -1083,7 +1083,7 @@ namespace 日记本
             this.copyButton.Name = "copyButton";
             this.copyButton.Size = new System.Drawing.Size(24, 24);
             this.copyButton.Text = "拷贝";
-            this.copyButton.Click += new System.EventHandler(this.toolStripButton15_Click);
+            this.copyButton.Click += new System.EventHandler(this.copyButton_Click);
             // 
             // pasteButton
             // 
@@ -1094,7 +1094,7 @@ namespace 日记本
             this.pasteButton.Name = "pasteButton";
             this.pasteButton.Size = new System.Drawing.Size(24, 24);
             this.pasteButton.Text = "粘贴";
-            this.pasteButton.Click += new System.EventHandler(this.toolStripButton17_Click);
+            this.pasteButton.Click += new System.EventHandler(this.pasteButton_Click);
             // 
             // toolStripSeparator5
             // 
@@ -1110,7 +1110,7 @@ namespace 日记本
             this.undoButton.Name = "undoButton";
             this.undoButton.Size = new System.Drawing.Size(24, 24);
             this.undoButton.Text = "撤销";
-            this.undoButton.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.undoButton.Click += new System.EventHandler(this.undoButton_Click);
             // 
             // redoButton
             // 
@@ -1121,7 +1121,7 @@ namespace 日记本
             this.redoButton.Name = "redoButton";
             this.redoButton.Size = new System.Drawing.Size(24, 24);
             this.redoButton.Text = "恢复";
-            this.redoButton.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.redoButton.Click += new System.EventHandler(this.redoButton_Click);
             // 
             // toolStripSeparator7
             // 

@@ -21,7 +21,7 @@ namespace 日记本
             InitializeComponent();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void setFontBold_Click(object sender, EventArgs e)
         {
             // Every formatting handler below follows the same rule: run an MSHTML command only
             // when a document exists and the editor is in Edit mode, so clicks in Browse or Code
@@ -50,7 +50,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton1_Click_1(object sender, EventArgs e)
+        private void setParaOrderedList_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -59,7 +59,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void setParaUnorderedList_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -68,7 +68,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void undoButton_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -77,7 +77,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton4_Click(object sender, EventArgs e)
+        private void redoButton_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -86,7 +86,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton2_Click_1(object sender, EventArgs e)
+        private void toolStripButton2_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -95,7 +95,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton3_Click_1(object sender, EventArgs e)
+        private void toolStripButton3_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -123,7 +123,7 @@ namespace 日记本
                     break;
             }
         }
-        private void toolStripButton4_Click_1(object sender, EventArgs e)
+        private void toolStripButton4_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -729,7 +729,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton6_Click(object sender, EventArgs e)
+        private void insertBackGroundImage_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -882,7 +882,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton26_Click(object sender, EventArgs e)
+        private void insertEmotion_Click(object sender, EventArgs e)
         {
             panel1.Location = new Point(toolStrip4.Left, toolStrip4.Top + toolStrip4.Height+toolStripContainer1.Top);
             // Keeps the panel inside the form. With form width 727, panel width 200 and Left 600,
@@ -898,7 +898,7 @@ namespace 日记本
 
         delegate void editModeClickEvent(object sender, EventArgs e);
         editModeClickEvent e1;
-        private void toolStripButton20_Click(object sender, EventArgs e)  //新建文章
+        private void newArticle_Click(object sender, EventArgs e)  //新建文章
         {
             if (oldDocumentText != webBrowser1.DocumentText && webLoaded)
             {
@@ -1032,7 +1032,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton16_Click(object sender, EventArgs e)
+        private void cutButton_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -1041,7 +1041,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton15_Click(object sender, EventArgs e)
+        private void copyButton_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -1053,7 +1053,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton17_Click(object sender, EventArgs e)
+        private void pasteButton_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
@@ -1494,7 +1494,7 @@ namespace 日记本
             }
         }
 
-        private void toolStripButton1_Click_2(object sender, EventArgs e)
+        private void toolStripButton1_Click(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
