@@ -1166,7 +1166,7 @@ namespace 日记本
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(703, 80);
             this.panel2.TabIndex = 11;
-            this.panel2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.calenderControlMouseDown);
+            this.panel2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseDown);
             this.panel2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mainForm_MouseMove);
             // 
             // lastArticle
@@ -1198,11 +1198,11 @@ namespace 日记本
             this.minButton.Size = new System.Drawing.Size(18, 20);
             this.minButton.TabIndex = 7;
             this.minButton.TabStop = false;
-            this.minButton.MouseLeave += new System.EventHandler(this.listTask_MouseLeave);
+            this.minButton.MouseLeave += new System.EventHandler(this.captionButton_MouseLeave);
             this.minButton.Click += new System.EventHandler(this.minButton_Click);
-            this.minButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseDown);
-            this.minButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseUp);
-            this.minButton.MouseEnter += new System.EventHandler(this.listTask_MouseEnter);
+            this.minButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseDown);
+            this.minButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseUp);
+            this.minButton.MouseEnter += new System.EventHandler(this.captionButton_MouseEnter);
             // 
             // getPaintColor
             // 
@@ -1213,11 +1213,11 @@ namespace 日记本
             this.getPaintColor.Size = new System.Drawing.Size(18, 20);
             this.getPaintColor.TabIndex = 5;
             this.getPaintColor.TabStop = false;
-            this.getPaintColor.MouseLeave += new System.EventHandler(this.listTask_MouseLeave);
+            this.getPaintColor.MouseLeave += new System.EventHandler(this.captionButton_MouseLeave);
             this.getPaintColor.Click += new System.EventHandler(this.getPaintColor_Click);
-            this.getPaintColor.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseDown);
-            this.getPaintColor.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseUp);
-            this.getPaintColor.MouseEnter += new System.EventHandler(this.listTask_MouseEnter);
+            this.getPaintColor.MouseDown += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseDown);
+            this.getPaintColor.MouseUp += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseUp);
+            this.getPaintColor.MouseEnter += new System.EventHandler(this.captionButton_MouseEnter);
             // 
             // maxButton
             // 
@@ -1228,11 +1228,11 @@ namespace 日记本
             this.maxButton.Size = new System.Drawing.Size(18, 20);
             this.maxButton.TabIndex = 8;
             this.maxButton.TabStop = false;
-            this.maxButton.MouseLeave += new System.EventHandler(this.listTask_MouseLeave);
+            this.maxButton.MouseLeave += new System.EventHandler(this.captionButton_MouseLeave);
             this.maxButton.Click += new System.EventHandler(this.maxButton_Click);
-            this.maxButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseDown);
-            this.maxButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseUp);
-            this.maxButton.MouseEnter += new System.EventHandler(this.listTask_MouseEnter);
+            this.maxButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseDown);
+            this.maxButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseUp);
+            this.maxButton.MouseEnter += new System.EventHandler(this.captionButton_MouseEnter);
             // 
             // closeButton
             // 
@@ -1243,11 +1243,11 @@ namespace 日记本
             this.closeButton.Size = new System.Drawing.Size(18, 20);
             this.closeButton.TabIndex = 6;
             this.closeButton.TabStop = false;
-            this.closeButton.MouseLeave += new System.EventHandler(this.listTask_MouseLeave);
+            this.closeButton.MouseLeave += new System.EventHandler(this.captionButton_MouseLeave);
             this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
-            this.closeButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseDown);
-            this.closeButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listTask_MouseUp);
-            this.closeButton.MouseEnter += new System.EventHandler(this.listTask_MouseEnter);
+            this.closeButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseDown);
+            this.closeButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.captionButton_MouseUp);
+            this.closeButton.MouseEnter += new System.EventHandler(this.captionButton_MouseEnter);
             // 
             // colorPanel
             // 
@@ -1326,7 +1326,7 @@ namespace 日记本
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.mainForm_FormClosing);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mainForm_MouseMove);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainForm_MouseDown);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainForm_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.toolStripContainer1.BottomToolStripPanel.ResumeLayout(false);

@@ -166,7 +166,7 @@ namespace 日记本
             this.Refresh();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void mainForm_Load(object sender, EventArgs e)
         {
             // Settings are filled first because bgColor is read below. Content and index must both
             // be loaded before loadIndexTree.
@@ -1665,25 +1665,25 @@ namespace 日记本
         /// The caption buttons shift 1 px up-left on hover and back on press. Enter/Leave and
         /// Down/Up must stay paired, or the icon drifts.
         /// </summary>
-        private void listTask_MouseEnter(object sender, EventArgs e)
+        private void captionButton_MouseEnter(object sender, EventArgs e)
         {
             ((PictureBox)sender).Top -= 1;
             ((PictureBox)sender).Left -= 1;
         }
 
-        private void listTask_MouseLeave(object sender, EventArgs e)
+        private void captionButton_MouseLeave(object sender, EventArgs e)
         {
             ((PictureBox)sender).Top += 1;
             ((PictureBox)sender).Left += 1;
         }
 
-        private void listTask_MouseDown(object sender, MouseEventArgs e)
+        private void captionButton_MouseDown(object sender, MouseEventArgs e)
         {
             ((PictureBox)sender).Top += 1;
             ((PictureBox)sender).Left += 1;
         }
 
-        private void listTask_MouseUp(object sender, MouseEventArgs e)
+        private void captionButton_MouseUp(object sender, MouseEventArgs e)
         {
             ((PictureBox)sender).Top -= 1;
             ((PictureBox)sender).Left -= 1;
@@ -1721,7 +1721,7 @@ namespace 日记本
             this.WindowState = FormWindowState.Minimized;
         }
 
-        private void calenderControlMouseDown(object sender, MouseEventArgs e)
+        private void panel2_MouseDown(object sender, MouseEventArgs e)
         {
             // The panel's own position is subtracted as well, so a press on panel2 produces the
             // same form-relative offset as a press on the form.
