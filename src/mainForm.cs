@@ -431,10 +431,10 @@ namespace 日记本
                 // After an Add, the newly created folder row is the last row in the index table,
                 // and its key is rebuilt to select it.
                 dailyDataSet.indexRow curIndexRow = (dailyDataSet.indexRow)this.dailyDataSet.index.Rows[this.dailyDataSet.index.Rows.Count - 1];
-                string parentIndexPath;
-                parentIndexPath = curIndexRow.层级 + "," + curIndexRow.类型 + "," + curIndexRow.名称;
-                TreeNode[] parentNode = indexTree.Nodes.Find(parentIndexPath, true);
-                indexTree.SelectedNode = parentNode[0];
+                string newIndexPath;
+                newIndexPath = curIndexRow.层级 + "," + curIndexRow.类型 + "," + curIndexRow.名称;
+                TreeNode[] newIndexNode = indexTree.Nodes.Find(newIndexPath, true);
+                indexTree.SelectedNode = newIndexNode[0];
             }
         }
 
@@ -996,24 +996,24 @@ namespace 日记本
                 if (monthNode == null || monthNode.Length == 0)
                 {
                     //年月目录
-                    dailyDataSet.indexRow indexYear = this.dailyDataSet.index.NewindexRow();
-                    indexYear.层级 = 2;
-                    indexYear.类型 = 1;
-                    indexYear.名称 = arrNameIndex[1];
-                    indexYear.上级 = "日记";
-                    this.dailyDataSet.index.Rows.Add(indexYear);
-                    indexTableAdapter.Update(indexYear);
+                    dailyDataSet.indexRow indexMonth = this.dailyDataSet.index.NewindexRow();
+                    indexMonth.层级 = 2;
+                    indexMonth.类型 = 1;
+                    indexMonth.名称 = arrNameIndex[1];
+                    indexMonth.上级 = "日记";
+                    this.dailyDataSet.index.Rows.Add(indexMonth);
+                    indexTableAdapter.Update(indexMonth);
                 }
                 if (dayNode == null || dayNode.Length == 0)
                 {
                     //日目录
-                    dailyDataSet.indexRow indexMonth = this.dailyDataSet.index.NewindexRow();
-                    indexMonth.层级 = 3;
-                    indexMonth.类型 = 1;
-                    indexMonth.名称 = arrNameIndex[2];
-                    indexMonth.上级 = arrNameIndex[1];
-                    this.dailyDataSet.index.Rows.Add(indexMonth);
-                    indexTableAdapter.Update(indexMonth);
+                    dailyDataSet.indexRow indexDay = this.dailyDataSet.index.NewindexRow();
+                    indexDay.层级 = 3;
+                    indexDay.类型 = 1;
+                    indexDay.名称 = arrNameIndex[2];
+                    indexDay.上级 = arrNameIndex[1];
+                    this.dailyDataSet.index.Rows.Add(indexDay);
+                    indexTableAdapter.Update(indexDay);
                 }
                 newRow.标题 = arrNewArticleName[2];               
                 newRow.创建日期 = DateTime.Now;
