@@ -530,7 +530,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<P>");
             }
-            p1=new paraButtonClickEvent(this.普通ToolStripMenuItem_Click);
+            lastParaStyle=new paraButtonClickEvent(this.普通ToolStripMenuItem_Click);
         }
 
         private void 标题一ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -540,7 +540,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<H1>");
             }
-            p1 = new paraButtonClickEvent(this.标题一ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.标题一ToolStripMenuItem_Click);
 
         }
 
@@ -551,7 +551,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<H2>");
             }
-            p1 = new paraButtonClickEvent(this.标题二ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.标题二ToolStripMenuItem_Click);
         }
 
         private void 标题三ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -561,7 +561,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<H3>");
             }
-            p1 = new paraButtonClickEvent(this.标题三ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.标题三ToolStripMenuItem_Click);
 
         }
 
@@ -572,7 +572,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<H4>");
             }
-            p1 = new paraButtonClickEvent(this.标题四ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.标题四ToolStripMenuItem_Click);
 
         }
 
@@ -583,7 +583,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<H5>");
             }
-            p1 = new paraButtonClickEvent(this.标题五ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.标题五ToolStripMenuItem_Click);
 
         }
 
@@ -594,7 +594,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<H6>");
             }
-            p1 = new paraButtonClickEvent(this.标题六ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.标题六ToolStripMenuItem_Click);
 
         }
 
@@ -606,7 +606,7 @@ namespace 日记本
                 htmldoc.ExecCommand("FormatBlock", false, "<dd>");
 
             }
-            p1 = new paraButtonClickEvent(this.定义ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.定义ToolStripMenuItem_Click);
         }
 
         private void 术语ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -617,7 +617,7 @@ namespace 日记本
                 htmldoc.ExecCommand("FormatBlock", false, "<dt>");
 
             }
-            p1 = new paraButtonClickEvent(this.术语ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.术语ToolStripMenuItem_Click);
         }
 
         private void 目录ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -627,7 +627,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<dir>");
             }
-            p1 = new paraButtonClickEvent(this.目录ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.目录ToolStripMenuItem_Click);
         }
 
         private void 菜单ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -637,7 +637,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<menu>");
             }
-            p1 = new paraButtonClickEvent(this.菜单ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.菜单ToolStripMenuItem_Click);
         }
 
         private void 预定义格式ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -647,7 +647,7 @@ namespace 日记本
                 HtmlDocument htmldoc = webBrowser1.Document;
                 htmldoc.ExecCommand("FormatBlock", false, "<PRE>");
             }
-            p1 = new paraButtonClickEvent(this.预定义格式ToolStripMenuItem_Click);
+            lastParaStyle = new paraButtonClickEvent(this.预定义格式ToolStripMenuItem_Click);
         }
 
         private void toolStripButton8_Click(object sender, EventArgs e)
@@ -746,13 +746,13 @@ namespace 日记本
         }
 
         delegate void paraButtonClickEvent(object sender, EventArgs e);
-        paraButtonClickEvent p1;
+        paraButtonClickEvent lastParaStyle;
         private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
         {
-            // p1 holds the last paragraph style chosen, so the split button repeats it. Before any
-            // choice it applies a plain paragraph.
-            if (p1 != null)
-                p1.Invoke(sender, e);
+            // lastParaStyle holds the last paragraph style chosen, so the split button repeats it.
+            // Before any choice it applies a plain paragraph.
+            if (lastParaStyle != null)
+                lastParaStyle.Invoke(sender, e);
             else
                 普通ToolStripMenuItem_Click(sender, e);
         }
@@ -897,7 +897,7 @@ namespace 日记本
         }
 
         delegate void editModeClickEvent(object sender, EventArgs e);
-        editModeClickEvent e1;
+        editModeClickEvent nextEditMode;
         private void newArticle_Click(object sender, EventArgs e)  //新建文章
         {
             if (oldDocumentText != webBrowser1.DocumentText && webLoaded)
@@ -1188,15 +1188,15 @@ namespace 日记本
         {
             // The split button repeats the mode last offered. Browse and Edit set each other as
             // the next action, so repeated clicks toggle between them.
-            if (e1 == null)
+            if (nextEditMode == null)
                 编辑ToolStripMenuItem_Click(sender, e);
             else
-                e1.Invoke(sender, e);
+                nextEditMode.Invoke(sender, e);
         }
 
         private void 浏览ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            e1 = new editModeClickEvent(this.编辑ToolStripMenuItem_Click);
+            nextEditMode = new editModeClickEvent(this.编辑ToolStripMenuItem_Click);
             toolStripSplitButton2.Image = this.编辑ToolStripMenuItem.Image;
             if (webBrowser1.Document != null)
             {
@@ -1223,7 +1223,7 @@ namespace 日记本
 
         private void 编辑ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            e1 = new editModeClickEvent(this.浏览ToolStripMenuItem_Click);
+            nextEditMode = new editModeClickEvent(this.浏览ToolStripMenuItem_Click);
             toolStripSplitButton2.Image =this.浏览ToolStripMenuItem.Image;
             // Coming from Code mode, the text is loaded in Browse mode first. timer1 waits for the
             // load to finish and then calls this handler again, which takes the else branch and
@@ -1285,7 +1285,7 @@ namespace 日记本
 
         private void 代码ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            e1 = new editModeClickEvent(this.代码ToolStripMenuItem_Click);
+            nextEditMode = new editModeClickEvent(this.代码ToolStripMenuItem_Click);
             toolStripSplitButton2.Image = this.代码ToolStripMenuItem.Image;
             if (webBrowser1.Document != null)
             {
@@ -1300,24 +1300,24 @@ namespace 日记本
         }
 
         delegate void insertWeatherIcon(object sender, EventArgs e);
-        insertWeatherIcon i1;
+        insertWeatherIcon lastWeatherIcon;
         private void insertWeather_ButtonClick(object sender, EventArgs e)
         {
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
                 // With no weather choice yet, the button inserts the sunny icon. Afterwards it
                 // repeats the last one picked.
-                if (i1 == null)
+                if (lastWeatherIcon == null)
                     晴ToolStripMenuItem_Click(sender, e);
                 else
-                    i1.Invoke(sender, e);
+                    lastWeatherIcon.Invoke(sender, e);
             }
         }
 
         private void 晴ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             insertWeather.Image = this.晴ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.晴ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.晴ToolStripMenuItem_Click);
             if (webBrowser1.Document != null && curEditMode == editMode.Edit)
             {
                 // The icon is written once to StartupPath\weather as a GIF and inserted by a
@@ -1338,7 +1338,7 @@ namespace 日记本
                 webBrowser1.Document.ExecCommand("InsertImage", false, "weather\\多云见晴.gif");
             }
             insertWeather.Image = this.多云见晴ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.多云见晴ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.多云见晴ToolStripMenuItem_Click);
             if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
@@ -1351,7 +1351,7 @@ namespace 日记本
                 webBrowser1.Document.ExecCommand("InsertImage", false, "weather\\多云.gif");
             }
             insertWeather.Image = this.多云ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.多云ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.多云ToolStripMenuItem_Click);
             if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
@@ -1364,7 +1364,7 @@ namespace 日记本
                 webBrowser1.Document.ExecCommand("InsertImage", false, "weather\\阴.gif");
             }
             insertWeather.Image = this.阴ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.阴ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.阴ToolStripMenuItem_Click);
             if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
@@ -1377,7 +1377,7 @@ namespace 日记本
                 webBrowser1.Document.ExecCommand("InsertImage", false, "weather\\雨.gif");
             }
             insertWeather.Image = this.雨ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.雨ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.雨ToolStripMenuItem_Click);
             if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
@@ -1390,7 +1390,7 @@ namespace 日记本
                 webBrowser1.Document.ExecCommand("InsertImage", false, "weather\\暴雨.gif");
             }
             insertWeather.Image = this.暴雨ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.暴雨ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.暴雨ToolStripMenuItem_Click);
             if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
@@ -1403,7 +1403,7 @@ namespace 日记本
                 webBrowser1.Document.ExecCommand("InsertImage", false, "weather\\雪.gif");
             }
             insertWeather.Image = this.雪ToolStripMenuItem.Image;
-            i1 = new insertWeatherIcon(this.雪ToolStripMenuItem_Click);
+            lastWeatherIcon = new insertWeatherIcon(this.雪ToolStripMenuItem_Click);
             if (webBrowser1.Document != null) webBrowser1.Document.Focus();
         }
 
