@@ -1482,7 +1482,7 @@ namespace 日记本
         private System.Windows.Forms.PictureBox logoPic;
         private System.Windows.Forms.Label lastArticle;
         private System.Windows.Forms.Panel colorPanel;
-        private bool getPainColorChecked = false;
+        private bool getPaintColorChecked = false;
         private System.Windows.Forms.TextBox colorFocus;
         private System.Windows.Forms.BindingSource bindingSource3;
         private 日记本.dailyDataSetTableAdapters.settingTableAdapter settingTableAdapter;

@@ -479,7 +479,7 @@ namespace 日记本
         private void colorLostFocus(object sender, EventArgs e)
         {
             colorPanel.Hide();
-            getPainColorChecked = false;
+            getPaintColorChecked = false;
         }
 
         private void setFontStrikeThrough_Click(object sender, EventArgs e)
@@ -1734,7 +1734,7 @@ namespace 日记本
             // Same clamp as the emoticon panel: the palette is pulled left so its right edge stays
             // inside the form.
             if (colorPanel.Left >this.Width-colorPanel.Width) colorPanel.Left -= colorPanel.Left -this.Width+ colorPanel.Width;
-            if (!getPainColorChecked)
+            if (!getPaintColorChecked)
             {
                 colorPanel.Show();
                 colorFocus.Focus();
@@ -1743,7 +1743,7 @@ namespace 日记本
             {
                 colorPanel.Hide();
             }
-            getPainColorChecked = !getPainColorChecked;
+            getPaintColorChecked = !getPaintColorChecked;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
