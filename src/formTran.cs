@@ -19,8 +19,8 @@ namespace 日记本
         private static extern long SetLayeredWindowAttributes(IntPtr hWnd, int crKey, byte bAlpha, int dwFlags);
 
         private const int GWL_EXSTYLE = -20;
-        private const long WS_EX_LAYERED = 524288;//0x00080000;  
-        private const long WS_EX_TRANSPARENT = 32;//0x00000020;  
+        private const long WS_EX_LAYERED = 0x00080000;
+        private const long WS_EX_TRANSPARENT = 0x00000020;
         private const int WS_EX_TOOLWINDOW = 0x80;
 
         /// <summary>
