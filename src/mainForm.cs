@@ -1886,7 +1886,7 @@ namespace 日记本
             }
         }
 
-        private void createNewIndex(string indexName, string parentName, int indexNo,int typeNo) { 
+        private void createNewIndex(string indexName, string parentName, int levelNo,int typeNo) { 
             //创建目录，创建顶层目录时，父目录为“root”，层级为1，类型为2.
             if (indexName != "")
             {
@@ -1894,7 +1894,7 @@ namespace 日记本
                 dailyDataSet.indexRow indexRow = this.dailyDataSet.index.NewindexRow();
                 indexRow.名称 = indexName;
                 indexRow.上级 = parentName;
-                indexRow.层级 = (short)indexNo;
+                indexRow.层级 = (short)levelNo;
                 indexRow.类型 = (byte)typeNo;
                 this.dailyDataSet.index.Rows.Add(indexRow);
                 indexTableAdapter.Update(indexRow);
